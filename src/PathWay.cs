@@ -17,7 +17,7 @@ public class PathWay : MonoBehaviour {
         allChilds = allChildsReversed;
         nodes = new Transform[allChilds.Length - 1];
         for (int i = 0; i < nodes.Length; i++)
-            nodes[i] = allChilds[i + 1];
+            nodes[i] = allChilds[i];
 	}
 	
 	// Update is called once per frame
